@@ -30,16 +30,16 @@ namespace Meldarix.Dasp.Library
             d = new dsConfiguracao();
             Dasp = new dsDasp();
             Resultado = new dsResultado();
-            if (System.IO.File.Exists(@"xml\configuracao.xml"))
+            if (System.IO.File.Exists(@"xml/configuracao.xml"))
             {
                 d.ReadXml(@"xml\configuracao.xml");
             }
-            if (System.IO.File.Exists(@"xml\dasp.xml"))
+            if (System.IO.File.Exists(@"xml/dasp.xml"))
             {
                 Dasp.ReadXml(@"xml\dasp.xml");
             }
 
-            if (System.IO.File.Exists(@"xml\Resultado.xml"))
+            if (System.IO.File.Exists(@"xml/Resultado.xml"))
             {
                 Resultado.ReadXml(@"xml\Resultado.xml");
             }

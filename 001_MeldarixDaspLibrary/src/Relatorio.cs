@@ -234,31 +234,31 @@ namespace Meldarix.Dasp.Library
                     // pump-house changes are tallied for the quantity choices below.
                     foreach (DataRow drXX in conf.selecionaPiscinasSistema(Int16.Parse(dr["SistemaAquecimento"].ToString())))
                     {
-                        foreach (DataRow dr1 in conf.selecionaDadosPiscina(Int16.Parse(drXX["Piscina"].ToString())))
+                        foreach (DataRow drDados in conf.selecionaDadosPiscina(Int16.Parse(drXX["Piscina"].ToString())))
                         {
                             sbPiscina.Append("<tr>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["Piscina"].ToString() + "</td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["CasaBomba"].ToString() + "</td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["SistemaFiltracao"].ToString() + "</td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["AreaSuperficie"].ToString() + "[m&sup2;] </td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["Volume"].ToString() + "[m&sup3;] </td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["TemperaturaDesejada"].ToString() + "[&ordm;C] </td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["PrimeiroAquecimento"].ToString() + "[h] </td>");
-                            sbPiscina.Append("<td align=\"center\">" + dr1["TipoAmbiente"].ToString() + "</td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["Piscina"].ToString() + "</td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["CasaBomba"].ToString() + "</td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["SistemaFiltracao"].ToString() + "</td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["AreaSuperficie"].ToString() + "[m&sup2;] </td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["Volume"].ToString() + "[m&sup3;] </td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["TemperaturaDesejada"].ToString() + "[&ordm;C] </td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["PrimeiroAquecimento"].ToString() + "[h] </td>");
+                            sbPiscina.Append("<td align=\"center\">" + drDados["TipoAmbiente"].ToString() + "</td>");
                             sbPiscina.Append("</tr>");
 
                             // The filter and pump-house counters go up each time a pool's value is
                             // not equal to the one held from the pool before it. With the same
                             // value on several pools in a row, it is counted once. The same value
                             // coming back after a different one is counted again.
-                            if (!_FiltroAnterior.Equals(dr1["SistemaFiltracao"]))
+                            if (!_FiltroAnterior.Equals(drDados["SistemaFiltracao"]))
                             {
-                                _FiltroAnterior = Int16.Parse(dr1["SistemaFiltracao"].ToString());
+                                _FiltroAnterior = Int16.Parse(drDados["SistemaFiltracao"].ToString());
                                 _ContaFiltros++;
                             }
-                            if (!_CasaBombaAnterior.Equals(dr1["CasaBomba"]))
+                            if (!_CasaBombaAnterior.Equals(drDados["CasaBomba"]))
                             {
-                                _CasaBombaAnterior = Int16.Parse(dr1["CasaBomba"].ToString());
+                                _CasaBombaAnterior = Int16.Parse(drDados["CasaBomba"].ToString());
                                 _ContaCasaBombas++;
                             }
                         }

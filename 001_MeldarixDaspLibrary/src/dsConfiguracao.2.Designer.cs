@@ -12,6 +12,14 @@ namespace Meldarix.Dasp.Library {
         ///</summary>
         public partial class FaixaRow : global::System.Data.DataRow {
             
+            private FaixaDataTable tableFaixa;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FaixaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFaixa = ((FaixaDataTable)(this.Table));
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public long AbrigoAquecedorProfundidade {
                 get {
@@ -908,6 +916,136 @@ namespace Meldarix.Dasp.Library {
             private PrimeiroAquecimentoRow eventRow;
 
             private global::System.Data.DataRowAction eventAction;
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class PiscinaRow : global::System.Data.DataRow {
+            
+            private PiscinaDataTable tablePiscina;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PiscinaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePiscina = ((PiscinaDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class CasaBombaRow : global::System.Data.DataRow {
+            
+            private CasaBombaDataTable tableCasaBomba;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CasaBombaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCasaBomba = ((CasaBombaDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class SistemaFiltracaoRow : global::System.Data.DataRow {
+            
+            private SistemaFiltracaoDataTable tableSistemaFiltracao;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal SistemaFiltracaoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableSistemaFiltracao = ((SistemaFiltracaoDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class TemperaturaDesejadaRow : global::System.Data.DataRow {
+            
+            private TemperaturaDesejadaDataTable tableTemperaturaDesejada;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TemperaturaDesejadaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTemperaturaDesejada = ((TemperaturaDesejadaDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class PrimeiroAquecimentoRow : global::System.Data.DataRow {
+            
+            private PrimeiroAquecimentoDataTable tablePrimeiroAquecimento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PrimeiroAquecimentoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePrimeiroAquecimento = ((PrimeiroAquecimentoDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class FaixaRowChangeEvent : global::System.EventArgs {
+            
+            private FaixaRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FaixaRowChangeEvent(FaixaRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FaixaRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class TipoTrechoRowChangeEvent : global::System.EventArgs {
+            
+            private TipoTrechoRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TipoTrechoRowChangeEvent(TipoTrechoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TipoTrechoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

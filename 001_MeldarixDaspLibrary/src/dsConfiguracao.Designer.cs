@@ -6,10 +6,343 @@ namespace Meldarix.Dasp.Library {
     ///</summary>
     public partial class dsConfiguracao : global::System.Data.DataSet {
         
+        private FaixaDataTable tableFaixa;
+        
+        private TipoTrechoDataTable tableTipoTrecho;
+        
+        private TrechoDataTable tableTrecho;
+        
+        private PerdaCargaDataTable tablePerdaCarga;
+        
+        private DiametroDataTable tableDiametro;
+        
+        private EquipamentoDataTable tableEquipamento;
+        
+        private PiscinaDataTable tablePiscina;
+        
+        private CasaBombaDataTable tableCasaBomba;
+        
+        private SistemaFiltracaoDataTable tableSistemaFiltracao;
+        
+        private TemperaturaDesejadaDataTable tableTemperaturaDesejada;
+        
+        private PrimeiroAquecimentoDataTable tablePrimeiroAquecimento;
+        
+        private TipoAmbienteDataTable tableTipoAmbiente;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsConfiguracao() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public FaixaDataTable Faixa {
+            get {
+                return this.tableFaixa;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TipoTrechoDataTable TipoTrecho {
+            get {
+                return this.tableTipoTrecho;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TrechoDataTable Trecho {
+            get {
+                return this.tableTrecho;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PerdaCargaDataTable PerdaCarga {
+            get {
+                return this.tablePerdaCarga;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DiametroDataTable Diametro {
+            get {
+                return this.tableDiametro;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public EquipamentoDataTable Equipamento {
+            get {
+                return this.tableEquipamento;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PiscinaDataTable Piscina {
+            get {
+                return this.tablePiscina;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CasaBombaDataTable CasaBomba {
+            get {
+                return this.tableCasaBomba;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SistemaFiltracaoDataTable SistemaFiltracao {
+            get {
+                return this.tableSistemaFiltracao;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TemperaturaDesejadaDataTable TemperaturaDesejada {
+            get {
+                return this.tableTemperaturaDesejada;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PrimeiroAquecimentoDataTable PrimeiroAquecimento {
+            get {
+                return this.tablePrimeiroAquecimento;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TipoAmbienteDataTable TipoAmbiente {
+            get {
+                return this.tableTipoAmbiente;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsConfiguracao";
+            this.tableFaixa = new FaixaDataTable();
+            base.Tables.Add(this.tableFaixa);
+            this.tableTipoTrecho = new TipoTrechoDataTable();
+            base.Tables.Add(this.tableTipoTrecho);
+            this.tableTrecho = new TrechoDataTable();
+            base.Tables.Add(this.tableTrecho);
+            this.tablePerdaCarga = new PerdaCargaDataTable();
+            base.Tables.Add(this.tablePerdaCarga);
+            this.tableDiametro = new DiametroDataTable();
+            base.Tables.Add(this.tableDiametro);
+            this.tableEquipamento = new EquipamentoDataTable();
+            base.Tables.Add(this.tableEquipamento);
+            this.tablePiscina = new PiscinaDataTable();
+            base.Tables.Add(this.tablePiscina);
+            this.tableCasaBomba = new CasaBombaDataTable();
+            base.Tables.Add(this.tableCasaBomba);
+            this.tableSistemaFiltracao = new SistemaFiltracaoDataTable();
+            base.Tables.Add(this.tableSistemaFiltracao);
+            this.tableTemperaturaDesejada = new TemperaturaDesejadaDataTable();
+            base.Tables.Add(this.tableTemperaturaDesejada);
+            this.tablePrimeiroAquecimento = new PrimeiroAquecimentoDataTable();
+            base.Tables.Add(this.tablePrimeiroAquecimento);
+            this.tableTipoAmbiente = new TipoAmbienteDataTable();
+            base.Tables.Add(this.tableTipoAmbiente);
+        }
+        
+        
+        public delegate void FaixaRowChangeEventHandler(object sender, FaixaRowChangeEvent e);
+        
+        public delegate void TipoTrechoRowChangeEventHandler(object sender, TipoTrechoRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class FaixaDataTable : global::System.Data.DataTable, System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnIdFaixa;
+            
+            private global::System.Data.DataColumn columnPotenciaInicial;
+            
+            private global::System.Data.DataColumn columnPotenciaFinal;
+            
+            private global::System.Data.DataColumn columnTipoSistAquecimento;
+            
+            private global::System.Data.DataColumn columnPotenciaNominalTotal;
+            
+            private global::System.Data.DataColumn columnVazaoMaxima;
+            
+            private global::System.Data.DataColumn columnQtdeAquecedores;
+            
+            private global::System.Data.DataColumn columnTrocaCalorPiscina1;
+            
+            private global::System.Data.DataColumn columnTrocaCalorPiscina2;
+            
+            private global::System.Data.DataColumn columnTrocaCalorPiscina3;
+            
+            private global::System.Data.DataColumn columnMotoBombas;
+            
+            private global::System.Data.DataColumn columnValvSolenoidePiscina1;
+            
+            private global::System.Data.DataColumn columnValvSolenoidePiscina2;
+            
+            private global::System.Data.DataColumn columnValvSolenoidePiscina3;
+            
+            private global::System.Data.DataColumn columnPainelTermoPiscina1;
+            
+            private global::System.Data.DataColumn columnPainelTermoPiscina2;
+            
+            private global::System.Data.DataColumn columnPainelTermoPiscina3;
+            
+            private global::System.Data.DataColumn columnPotenciaEletrica;
+            
+            private global::System.Data.DataColumn columnTomadas;
+            
+            private global::System.Data.DataColumn columnPiscina1ChaveContadora7a;
+            
+            private global::System.Data.DataColumn columnPiscina2ChaveContadora7a;
+            
+            private global::System.Data.DataColumn columnPiscina3ChaveContadora7a;
+            
+            private global::System.Data.DataColumn columnChaveContadora18a;
+            
+            private global::System.Data.DataColumn columnAguaFria;
+            
+            private global::System.Data.DataColumn columnAbrigoAquecedorLargura;
+            
+            private global::System.Data.DataColumn columnAbrigoAquecedorAltura;
+            
+            private global::System.Data.DataColumn columnAbrigoAquecedorAlturaRecomendada;
+            
+            private global::System.Data.DataColumn columnAbrigoAquecedorProfundidade;
+            
+            private global::System.Data.DataColumn columnAquecedorLargura;
+            
+            private global::System.Data.DataColumn columnAquecedorAltura;
+            
+            private global::System.Data.DataColumn columnAquecedorProfundidade;
+            
+            private global::System.Data.DataColumn columnAquecedorPeso;
+            
+            private global::System.Data.DataColumn columnAquecedorChamine;
+            
+            private global::System.Data.DataColumn columnAquecedorPotenciaNominal;
+            
+            private global::System.Data.DataColumn columnAquecedorPotenciaEletrica;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FaixaDataTable() {
+                this.TableName = "Faixa";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdFaixaColumn {
+                get {
+                    return this.columnIdFaixa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PotenciaInicialColumn {
+                get {
+                    return this.columnPotenciaInicial;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PotenciaFinalColumn {
+                get {
+                    return this.columnPotenciaFinal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TipoSistAquecimentoColumn {
+                get {
+                    return this.columnTipoSistAquecimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PotenciaNominalTotalColumn {
+                get {
+                    return this.columnPotenciaNominalTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VazaoMaximaColumn {
+                get {
+                    return this.columnVazaoMaxima;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeAquecedoresColumn {
+                get {
+                    return this.columnQtdeAquecedores;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrocaCalorPiscina1Column {
+                get {
+                    return this.columnTrocaCalorPiscina1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrocaCalorPiscina2Column {
+                get {
+                    return this.columnTrocaCalorPiscina2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrocaCalorPiscina3Column {
+                get {
+                    return this.columnTrocaCalorPiscina3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MotoBombasColumn {
+                get {
+                    return this.columnMotoBombas;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValvSolenoidePiscina1Column {
+                get {
+                    return this.columnValvSolenoidePiscina1;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValvSolenoidePiscina2Column {
+                get {
+                    return this.columnValvSolenoidePiscina2;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValvSolenoidePiscina3Column {
+                get {
+                    return this.columnValvSolenoidePiscina3;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PainelTermoPiscina1Column {
+                get {
+                    return this.columnPainelTermoPiscina1;
+                }
+            }
+            
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PainelTermoPiscina2Column {
@@ -614,6 +947,462 @@ namespace Meldarix.Dasp.Library {
                 TipoTrechoDataTable cln = ((TipoTrechoDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnIdTipoTrecho = base.Columns["IdTipoTrecho"];
+                this.columnTipoTrecho = base.Columns["TipoTrecho"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdTipoTrecho = new global::System.Data.DataColumn("IdTipoTrecho", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTipoTrecho);
+                this.columnTipoTrecho = new global::System.Data.DataColumn("TipoTrecho", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoTrecho);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("dsConfiguracaoKey2", new global::System.Data.DataColumn[] {
+                            this.columnIdTipoTrecho}, true));
+                this.columnIdTipoTrecho.AllowDBNull = false;
+                this.columnIdTipoTrecho.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TipoTrechoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TipoTrechoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TrechoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdTrecho;
+            
+            private global::System.Data.DataColumn columnTrecho;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrechoDataTable() {
+                this.TableName = "Trecho";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdTrechoColumn {
+                get {
+                    return this.columnIdTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrechoColumn {
+                get {
+                    return this.columnTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdTrecho = new global::System.Data.DataColumn("IdTrecho", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTrecho);
+                this.columnTrecho = new global::System.Data.DataColumn("Trecho", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrecho);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TrechoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TrechoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PerdaCargaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnDiametro;
+            
+            private global::System.Data.DataColumn columnCot90;
+            
+            private global::System.Data.DataColumn columnCot45;
+            
+            private global::System.Data.DataColumn columnCur90;
+            
+            private global::System.Data.DataColumn columnCur45;
+            
+            private global::System.Data.DataColumn columnTe;
+            
+            private global::System.Data.DataColumn columnvEsfera;
+            
+            private global::System.Data.DataColumn columnDiametroInterno;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PerdaCargaDataTable() {
+                this.TableName = "PerdaCarga";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiametroColumn {
+                get {
+                    return this.columnDiametro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cot90Column {
+                get {
+                    return this.columnCot90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cot45Column {
+                get {
+                    return this.columnCot45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cur90Column {
+                get {
+                    return this.columnCur90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Cur45Column {
+                get {
+                    return this.columnCur45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TeColumn {
+                get {
+                    return this.columnTe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn vEsferaColumn {
+                get {
+                    return this.columnvEsfera;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiametroInternoColumn {
+                get {
+                    return this.columnDiametroInterno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDiametro = new global::System.Data.DataColumn("Diametro", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiametro);
+                this.columnCot90 = new global::System.Data.DataColumn("Cot90", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCot90);
+                this.columnCot45 = new global::System.Data.DataColumn("Cot45", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCot45);
+                this.columnCur90 = new global::System.Data.DataColumn("Cur90", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCur90);
+                this.columnCur45 = new global::System.Data.DataColumn("Cur45", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCur45);
+                this.columnTe = new global::System.Data.DataColumn("Te", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTe);
+                this.columnvEsfera = new global::System.Data.DataColumn("vEsfera", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvEsfera);
+                this.columnDiametroInterno = new global::System.Data.DataColumn("DiametroInterno", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiametroInterno);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PerdaCargaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PerdaCargaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class DiametroDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdDiametro;
+            
+            private global::System.Data.DataColumn columnDiametro;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DiametroDataTable() {
+                this.TableName = "Diametro";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdDiametro = new global::System.Data.DataColumn("IdDiametro", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdDiametro);
+                this.columnDiametro = new global::System.Data.DataColumn("Diametro", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiametro);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class EquipamentoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdEquipamento;
+            
+            private global::System.Data.DataColumn columnEquipamento;
+            
+            private global::System.Data.DataColumn columnConsumo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EquipamentoDataTable() {
+                this.TableName = "Equipamento";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdEquipamento = new global::System.Data.DataColumn("IdEquipamento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdEquipamento);
+                this.columnEquipamento = new global::System.Data.DataColumn("Equipamento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEquipamento);
+                this.columnConsumo = new global::System.Data.DataColumn("Consumo", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsumo);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PiscinaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdPiscina;
+            
+            private global::System.Data.DataColumn columnPiscina;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PiscinaDataTable() {
+                this.TableName = "Piscina";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdPiscina = new global::System.Data.DataColumn("IdPiscina", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdPiscina);
+                this.columnPiscina = new global::System.Data.DataColumn("Piscina", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiscina);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PiscinaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PiscinaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class CasaBombaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdCasaBomba;
+            
+            private global::System.Data.DataColumn columnCasaBomba;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CasaBombaDataTable() {
+                this.TableName = "CasaBomba";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdCasaBomba = new global::System.Data.DataColumn("IdCasaBomba", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdCasaBomba);
+                this.columnCasaBomba = new global::System.Data.DataColumn("CasaBomba", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasaBomba);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CasaBombaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CasaBombaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SistemaFiltracaoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdSistemaFiltracao;
+            
+            private global::System.Data.DataColumn columnSistemaFiltracao;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SistemaFiltracaoDataTable() {
+                this.TableName = "SistemaFiltracao";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdSistemaFiltracao = new global::System.Data.DataColumn("IdSistemaFiltracao", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdSistemaFiltracao);
+                this.columnSistemaFiltracao = new global::System.Data.DataColumn("SistemaFiltracao", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSistemaFiltracao);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SistemaFiltracaoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SistemaFiltracaoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TemperaturaDesejadaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdTemperaturaDesejada;
+            
+            private global::System.Data.DataColumn columnTemperaturaDesejada;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TemperaturaDesejadaDataTable() {
+                this.TableName = "TemperaturaDesejada";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdTemperaturaDesejada = new global::System.Data.DataColumn("IdTemperaturaDesejada", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTemperaturaDesejada);
+                this.columnTemperaturaDesejada = new global::System.Data.DataColumn("TemperaturaDesejada", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemperaturaDesejada);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TemperaturaDesejadaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TemperaturaDesejadaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PrimeiroAquecimentoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdPrimeiroAquecimento;
+            
+            private global::System.Data.DataColumn columnPrimeiroAquecimento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PrimeiroAquecimentoDataTable() {
+                this.TableName = "PrimeiroAquecimento";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdPrimeiroAquecimento = new global::System.Data.DataColumn("IdPrimeiroAquecimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdPrimeiroAquecimento);
+                this.columnPrimeiroAquecimento = new global::System.Data.DataColumn("PrimeiroAquecimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrimeiroAquecimento);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PrimeiroAquecimentoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PrimeiroAquecimentoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TipoAmbienteDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIdTipoAmbiente;
+            
+            private global::System.Data.DataColumn columnTipoAmbiente;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TipoAmbienteDataTable() {
+                this.TableName = "TipoAmbiente";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnIdTipoAmbiente = new global::System.Data.DataColumn("IdTipoAmbiente", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTipoAmbiente);
+                this.columnTipoAmbiente = new global::System.Data.DataColumn("TipoAmbiente", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoAmbiente);
             }
         }
     }

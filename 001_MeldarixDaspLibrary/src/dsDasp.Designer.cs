@@ -3,7 +3,105 @@ namespace Meldarix.Dasp.Library {
     
     public partial class dsDasp : global::System.Data.DataSet {
         
+        private PotenciaDataTable tablePotencia;
+        
+        private ParametrosDataTable tableParametros;
+        
+        private EquipamentoDataTable tableEquipamento;
+        
+        private TrechoPredioDataTable tableTrechoPredio;
+        
+        private TrechoPiscinaDataTable tableTrechoPiscina;
+        
+        private TrechoNoDataTable tableTrechoNo;
+        
+        private SistemaAquecimentoDataTable tableSistemaAquecimento;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dsDasp() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PotenciaDataTable Potencia {
+            get {
+                return this.tablePotencia;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ParametrosDataTable Parametros {
+            get {
+                return this.tableParametros;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public EquipamentoDataTable Equipamento {
+            get {
+                return this.tableEquipamento;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TrechoPredioDataTable TrechoPredio {
+            get {
+                return this.tableTrechoPredio;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TrechoPiscinaDataTable TrechoPiscina {
+            get {
+                return this.tableTrechoPiscina;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TrechoNoDataTable TrechoNo {
+            get {
+                return this.tableTrechoNo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public SistemaAquecimentoDataTable SistemaAquecimento {
+            get {
+                return this.tableSistemaAquecimento;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "dsDasp";
+            this.tablePotencia = new PotenciaDataTable();
+            base.Tables.Add(this.tablePotencia);
+            this.tableParametros = new ParametrosDataTable();
+            base.Tables.Add(this.tableParametros);
+            this.tableEquipamento = new EquipamentoDataTable();
+            base.Tables.Add(this.tableEquipamento);
+            this.tableTrechoPredio = new TrechoPredioDataTable();
+            base.Tables.Add(this.tableTrechoPredio);
+            this.tableTrechoPiscina = new TrechoPiscinaDataTable();
+            base.Tables.Add(this.tableTrechoPiscina);
+            this.tableTrechoNo = new TrechoNoDataTable();
+            base.Tables.Add(this.tableTrechoNo);
+            this.tableSistemaAquecimento = new SistemaAquecimentoDataTable();
+            base.Tables.Add(this.tableSistemaAquecimento);
+        }
+        
+        
         public partial class TrechoPredioRow : global::System.Data.DataRow {
+            
+            private TrechoPredioDataTable tableTrechoPredio;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TrechoPredioRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTrechoPredio = ((TrechoPredioDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal PressaoFinalTrecho {
@@ -900,6 +998,725 @@ namespace Meldarix.Dasp.Library {
                 set {
                     this[this.tableSistemaAquecimento.PotenciaNominalTotalColumn] = value;
                 }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class PotenciaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPiscina;
+            
+            private global::System.Data.DataColumn columnCasaBomba;
+            
+            private global::System.Data.DataColumn columnSistemaFiltracao;
+            
+            private global::System.Data.DataColumn columnAreaSuperficie;
+            
+            private global::System.Data.DataColumn columnVolume;
+            
+            private global::System.Data.DataColumn columnTemperaturaDesejada;
+            
+            private global::System.Data.DataColumn columnPrimeiroAquecimento;
+            
+            private global::System.Data.DataColumn columnTipoAmbiente;
+            
+            private global::System.Data.DataColumn columnIdTipoAmbiente;
+            
+            private global::System.Data.DataColumn columnResultadoPotencia;
+            
+            private global::System.Data.DataColumn columnIdFaixa;
+            
+            private global::System.Data.DataColumn columnVazaoMaxima;
+            
+            private global::System.Data.DataColumn columnValorAmbiente;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PotenciaDataTable() {
+                this.TableName = "Potencia";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPiscina = new global::System.Data.DataColumn("Piscina", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiscina);
+                this.columnCasaBomba = new global::System.Data.DataColumn("CasaBomba", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCasaBomba);
+                this.columnSistemaFiltracao = new global::System.Data.DataColumn("SistemaFiltracao", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSistemaFiltracao);
+                this.columnAreaSuperficie = new global::System.Data.DataColumn("AreaSuperficie", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAreaSuperficie);
+                this.columnVolume = new global::System.Data.DataColumn("Volume", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVolume);
+                this.columnTemperaturaDesejada = new global::System.Data.DataColumn("TemperaturaDesejada", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTemperaturaDesejada);
+                this.columnPrimeiroAquecimento = new global::System.Data.DataColumn("PrimeiroAquecimento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPrimeiroAquecimento);
+                this.columnTipoAmbiente = new global::System.Data.DataColumn("TipoAmbiente", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoAmbiente);
+                this.columnIdTipoAmbiente = new global::System.Data.DataColumn("IdTipoAmbiente", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTipoAmbiente);
+                this.columnResultadoPotencia = new global::System.Data.DataColumn("ResultadoPotencia", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResultadoPotencia);
+                this.columnIdFaixa = new global::System.Data.DataColumn("IdFaixa", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdFaixa);
+                this.columnVazaoMaxima = new global::System.Data.DataColumn("VazaoMaxima", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVazaoMaxima);
+                this.columnValorAmbiente = new global::System.Data.DataColumn("ValorAmbiente", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnValorAmbiente);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class ParametrosDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnTotalPiscinas;
+            
+            private global::System.Data.DataColumn columnAquecimentoCentralizado;
+            
+            private global::System.Data.DataColumn columnTubulacaoIndependente;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ParametrosDataTable() {
+                this.TableName = "Parametros";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRow this[int index] {
+                get {
+                    return ((global::System.Data.DataRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTotalPiscinas = new global::System.Data.DataColumn("TotalPiscinas", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTotalPiscinas);
+                this.columnAquecimentoCentralizado = new global::System.Data.DataColumn("AquecimentoCentralizado", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAquecimentoCentralizado);
+                this.columnTubulacaoIndependente = new global::System.Data.DataColumn("TubulacaoIndependente", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTubulacaoIndependente);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class EquipamentoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnTrechoInicial;
+            
+            private global::System.Data.DataColumn columnTrechoFinal;
+            
+            private global::System.Data.DataColumn columnIdEquipamento;
+            
+            private global::System.Data.DataColumn columnEquipamento;
+            
+            private global::System.Data.DataColumn columnQtde;
+            
+            private global::System.Data.DataColumn columnConsumo;
+            
+            private global::System.Data.DataColumn columnVazaoEquipamento;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EquipamentoDataTable() {
+                this.TableName = "Equipamento";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTrechoInicial = new global::System.Data.DataColumn("TrechoInicial", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoInicial);
+                this.columnTrechoFinal = new global::System.Data.DataColumn("TrechoFinal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoFinal);
+                this.columnIdEquipamento = new global::System.Data.DataColumn("IdEquipamento", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdEquipamento);
+                this.columnEquipamento = new global::System.Data.DataColumn("Equipamento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEquipamento);
+                this.columnQtde = new global::System.Data.DataColumn("Qtde", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtde);
+                this.columnConsumo = new global::System.Data.DataColumn("Consumo", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnConsumo);
+                this.columnVazaoEquipamento = new global::System.Data.DataColumn("VazaoEquipamento", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVazaoEquipamento);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TrechoPredioDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnTrechoInicial;
+            
+            private global::System.Data.DataColumn columnTrechoFinal;
+            
+            private global::System.Data.DataColumn columnVazao;
+            
+            private global::System.Data.DataColumn columnPressaoInicialTrecho;
+            
+            private global::System.Data.DataColumn columnPressaoFinalTrecho;
+            
+            private global::System.Data.DataColumn columnTipoTrecho;
+            
+            private global::System.Data.DataColumn columnComprimento;
+            
+            private global::System.Data.DataColumn columnQtdeCotov90;
+            
+            private global::System.Data.DataColumn columnQtdeCotov45;
+            
+            private global::System.Data.DataColumn columnQtdeCurva90;
+            
+            private global::System.Data.DataColumn columnQtdeCurva45;
+            
+            private global::System.Data.DataColumn columnQtdeTE;
+            
+            private global::System.Data.DataColumn columnQtdeValvEsfera;
+            
+            private global::System.Data.DataColumn columnDiametro;
+            
+            private global::System.Data.DataColumn columnIdTipoTrecho;
+            
+            private global::System.Data.DataColumn columnOrdem;
+            
+            private global::System.Data.DataColumn columnTrechoFixo;
+            
+            private global::System.Data.DataColumn columnFatorSimultaneidade;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrechoPredioDataTable() {
+                this.TableName = "TrechoPredio";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VazaoColumn {
+                get {
+                    return this.columnVazao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PressaoInicialTrechoColumn {
+                get {
+                    return this.columnPressaoInicialTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PressaoFinalTrechoColumn {
+                get {
+                    return this.columnPressaoFinalTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TipoTrechoColumn {
+                get {
+                    return this.columnTipoTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComprimentoColumn {
+                get {
+                    return this.columnComprimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCotov90Column {
+                get {
+                    return this.columnQtdeCotov90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCotov45Column {
+                get {
+                    return this.columnQtdeCotov45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCurva90Column {
+                get {
+                    return this.columnQtdeCurva90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCurva45Column {
+                get {
+                    return this.columnQtdeCurva45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeTEColumn {
+                get {
+                    return this.columnQtdeTE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeValvEsferaColumn {
+                get {
+                    return this.columnQtdeValvEsfera;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiametroColumn {
+                get {
+                    return this.columnDiametro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdTipoTrechoColumn {
+                get {
+                    return this.columnIdTipoTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdemColumn {
+                get {
+                    return this.columnOrdem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrechoFixoColumn {
+                get {
+                    return this.columnTrechoFixo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FatorSimultaneidadeColumn {
+                get {
+                    return this.columnFatorSimultaneidade;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTrechoInicial = new global::System.Data.DataColumn("TrechoInicial", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoInicial);
+                this.columnTrechoFinal = new global::System.Data.DataColumn("TrechoFinal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoFinal);
+                this.columnVazao = new global::System.Data.DataColumn("Vazao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVazao);
+                this.columnPressaoInicialTrecho = new global::System.Data.DataColumn("PressaoInicialTrecho", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPressaoInicialTrecho);
+                this.columnPressaoFinalTrecho = new global::System.Data.DataColumn("PressaoFinalTrecho", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPressaoFinalTrecho);
+                this.columnTipoTrecho = new global::System.Data.DataColumn("TipoTrecho", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoTrecho);
+                this.columnComprimento = new global::System.Data.DataColumn("Comprimento", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComprimento);
+                this.columnQtdeCotov90 = new global::System.Data.DataColumn("QtdeCotov90", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCotov90);
+                this.columnQtdeCotov45 = new global::System.Data.DataColumn("QtdeCotov45", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCotov45);
+                this.columnQtdeCurva90 = new global::System.Data.DataColumn("QtdeCurva90", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCurva90);
+                this.columnQtdeCurva45 = new global::System.Data.DataColumn("QtdeCurva45", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCurva45);
+                this.columnQtdeTE = new global::System.Data.DataColumn("QtdeTE", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeTE);
+                this.columnQtdeValvEsfera = new global::System.Data.DataColumn("QtdeValvEsfera", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeValvEsfera);
+                this.columnDiametro = new global::System.Data.DataColumn("Diametro", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiametro);
+                this.columnIdTipoTrecho = new global::System.Data.DataColumn("IdTipoTrecho", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTipoTrecho);
+                this.columnOrdem = new global::System.Data.DataColumn("Ordem", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdem);
+                this.columnTrechoFixo = new global::System.Data.DataColumn("TrechoFixo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoFixo);
+                this.columnFatorSimultaneidade = new global::System.Data.DataColumn("FatorSimultaneidade", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFatorSimultaneidade);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TrechoPredioRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TrechoPredioRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TrechoPiscinaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnTrechoInicial;
+            
+            private global::System.Data.DataColumn columnTrechoFinal;
+            
+            private global::System.Data.DataColumn columnVazao;
+            
+            private global::System.Data.DataColumn columnPressaoInicialTrecho;
+            
+            private global::System.Data.DataColumn columnPressaoFinalTrecho;
+            
+            private global::System.Data.DataColumn columnTipoTrecho;
+            
+            private global::System.Data.DataColumn columnComprimento;
+            
+            private global::System.Data.DataColumn columnQtdeCotov90;
+            
+            private global::System.Data.DataColumn columnQtdeCotov45;
+            
+            private global::System.Data.DataColumn columnQtdeCurva90;
+            
+            private global::System.Data.DataColumn columnQtdeCurva45;
+            
+            private global::System.Data.DataColumn columnQtdeTe;
+            
+            private global::System.Data.DataColumn columnQtdeValvEsfera;
+            
+            private global::System.Data.DataColumn columnDiametro;
+            
+            private global::System.Data.DataColumn columnIdTipoTrecho;
+            
+            private global::System.Data.DataColumn columnPiscina;
+            
+            private global::System.Data.DataColumn columnOrdem;
+            
+            private global::System.Data.DataColumn columnPiscinaDesc;
+            
+            private global::System.Data.DataColumn columnTrechoFixo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrechoPiscinaDataTable() {
+                this.TableName = "TrechoPiscina";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrechoInicialColumn {
+                get {
+                    return this.columnTrechoInicial;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrechoFinalColumn {
+                get {
+                    return this.columnTrechoFinal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VazaoColumn {
+                get {
+                    return this.columnVazao;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PressaoInicialTrechoColumn {
+                get {
+                    return this.columnPressaoInicialTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PressaoFinalTrechoColumn {
+                get {
+                    return this.columnPressaoFinalTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TipoTrechoColumn {
+                get {
+                    return this.columnTipoTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ComprimentoColumn {
+                get {
+                    return this.columnComprimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCotov90Column {
+                get {
+                    return this.columnQtdeCotov90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCotov45Column {
+                get {
+                    return this.columnQtdeCotov45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCurva90Column {
+                get {
+                    return this.columnQtdeCurva90;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeCurva45Column {
+                get {
+                    return this.columnQtdeCurva45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeTeColumn {
+                get {
+                    return this.columnQtdeTe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QtdeValvEsferaColumn {
+                get {
+                    return this.columnQtdeValvEsfera;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiametroColumn {
+                get {
+                    return this.columnDiametro;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdTipoTrechoColumn {
+                get {
+                    return this.columnIdTipoTrecho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PiscinaColumn {
+                get {
+                    return this.columnPiscina;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrdemColumn {
+                get {
+                    return this.columnOrdem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PiscinaDescColumn {
+                get {
+                    return this.columnPiscinaDesc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrechoFixoColumn {
+                get {
+                    return this.columnTrechoFixo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTrechoInicial = new global::System.Data.DataColumn("TrechoInicial", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoInicial);
+                this.columnTrechoFinal = new global::System.Data.DataColumn("TrechoFinal", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoFinal);
+                this.columnVazao = new global::System.Data.DataColumn("Vazao", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVazao);
+                this.columnPressaoInicialTrecho = new global::System.Data.DataColumn("PressaoInicialTrecho", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPressaoInicialTrecho);
+                this.columnPressaoFinalTrecho = new global::System.Data.DataColumn("PressaoFinalTrecho", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPressaoFinalTrecho);
+                this.columnTipoTrecho = new global::System.Data.DataColumn("TipoTrecho", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoTrecho);
+                this.columnComprimento = new global::System.Data.DataColumn("Comprimento", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComprimento);
+                this.columnQtdeCotov90 = new global::System.Data.DataColumn("QtdeCotov90", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCotov90);
+                this.columnQtdeCotov45 = new global::System.Data.DataColumn("QtdeCotov45", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCotov45);
+                this.columnQtdeCurva90 = new global::System.Data.DataColumn("QtdeCurva90", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCurva90);
+                this.columnQtdeCurva45 = new global::System.Data.DataColumn("QtdeCurva45", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeCurva45);
+                this.columnQtdeTe = new global::System.Data.DataColumn("QtdeTe", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeTe);
+                this.columnQtdeValvEsfera = new global::System.Data.DataColumn("QtdeValvEsfera", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQtdeValvEsfera);
+                this.columnDiametro = new global::System.Data.DataColumn("Diametro", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiametro);
+                this.columnIdTipoTrecho = new global::System.Data.DataColumn("IdTipoTrecho", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdTipoTrecho);
+                this.columnPiscina = new global::System.Data.DataColumn("Piscina", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiscina);
+                this.columnOrdem = new global::System.Data.DataColumn("Ordem", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOrdem);
+                this.columnPiscinaDesc = new global::System.Data.DataColumn("PiscinaDesc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiscinaDesc);
+                this.columnTrechoFixo = new global::System.Data.DataColumn("TrechoFixo", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoFixo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TrechoPiscinaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TrechoPiscinaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class TrechoNoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnTrechoNo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TrechoNoDataTable() {
+                this.TableName = "TrechoNo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTrechoNo = new global::System.Data.DataColumn("TrechoNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTrechoNo);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class SistemaAquecimentoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnPiscina;
+            
+            private global::System.Data.DataColumn columnIdFaixa;
+            
+            private global::System.Data.DataColumn columnTipoSistAquecimento;
+            
+            private global::System.Data.DataColumn columnPotenciaNominalTotal;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SistemaAquecimentoDataTable() {
+                this.TableName = "SistemaAquecimento";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PiscinaColumn {
+                get {
+                    return this.columnPiscina;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdFaixaColumn {
+                get {
+                    return this.columnIdFaixa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TipoSistAquecimentoColumn {
+                get {
+                    return this.columnTipoSistAquecimento;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PotenciaNominalTotalColumn {
+                get {
+                    return this.columnPotenciaNominalTotal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnPiscina = new global::System.Data.DataColumn("Piscina", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPiscina);
+                this.columnIdFaixa = new global::System.Data.DataColumn("IdFaixa", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdFaixa);
+                this.columnTipoSistAquecimento = new global::System.Data.DataColumn("TipoSistAquecimento", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTipoSistAquecimento);
+                this.columnPotenciaNominalTotal = new global::System.Data.DataColumn("PotenciaNominalTotal", typeof(long), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPotenciaNominalTotal);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SistemaAquecimentoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SistemaAquecimentoRow);
             }
         }
     }

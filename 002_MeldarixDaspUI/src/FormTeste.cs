@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Meldarix.Dasp.Library;
-using Meldarix.Dasp.Library.Tabelas;
 
 namespace Meldarix.Dasp.UI 
 {
