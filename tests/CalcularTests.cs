@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using Meldarix.Dasp.Library;
+using Xunit;
+
+namespace Meldarix.Dasp.Tests
+{
+    public class CalcularTests : Pasta
+    {
+        private static DataRow Linha(DataTable t, string ini, string fim)
+        {
+            return t.Select("TrechoInicial = '" + ini + "' AND TrechoFinal = '" + fim + "'")[0];
+        }
+
+        /// <summary>
+        /// One pool (Faixa 2, 6.51 m³/h) fed from A through B to D, and a building branch B to C
+        /// with two stoves, as frmDasp1, frmDasp2 and frmDasp3 enter them.
+        /// </summary>
+        private static Calcular Rede(Configuracoes conf)
+        {
+            new Potencia(conf).Incluir(1, 1, 1, 25m, 50m, 28, 24, "ABERTO", 1);
+            new SistemaAquecimento(conf).CalculaSistemasAquecimento();
+            Calcular calc = new Calcular(conf);
+            calc.IncluirTrechoPredio("A", "B", "Horizontal", 10m, 2, 0, 0, 0, 1, 1, 0, 1, 1, true);
+            calc.IncluirTrechoPredio("B", "C", "Horizontal", 5m, 1, 0, 0, 0, 0, 1, 0, 1, 2, true);
+            calc.IncluirEquipamento("B", "C", 1, "Fogão 4 bocas com forno", 2, conf.pesquisaConsumoEquipamento(0));
+            calc.IncluirTrechoPiscina("B", "D", "Horizontal", 6m, 2, 0, 0, 0, 0, 1, 0, 1, 2, 0, 3, " Sistema 1");
+            return calc;
+        }
+
+        [Fact]
+        public void Calcula2DimensionaARedeAPartirDe200()
+        {
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(1, false, false);
+            Calcular calc = Rede(conf);
+            Assert.True(calc.AlterarTrechoPredio("B", "C", "", 5m, 1, 0, 0, 0, 0, 1, 0, 1, 2, "Horizontal", false));
+            Assert.True(calc.AlterarTrechoPiscina("B", "D", "", 8m, 2, 0, 0, 0, 0, 1, 0, 2, 2, 0, 3, " Sistema 1", "Ascendente"));
+
+            Assert.True(calc.Calcula2());
+
+            dsResultado res = conf.GetResultado();
+            DataRow ab = Linha(res.TrechoPredio, "A", "B");
+            DataRow bc = Linha(res.TrechoPredio, "B", "C");
+            DataRow bd = Linha(res.TrechoPiscina, "B", "D");
+            Assert.Equal(200m, ab["PerdaInicialTrecho"]);
+            Assert.Equal(ab["PerdaFinalTrecho"], bc["PerdaInicialTrecho"]);
+            Assert.Equal(ab["PerdaFinalTrecho"], bd["PerdaInicialTrecho"]);
+            Assert.Equal(8.11m, ab["Vazao"]);   // pool 6.51 + 1.60 of stoves with the factor
+            Assert.Equal(1.60m, bc["Vazao"]);
+            Assert.Equal(6.51m, bd["Vazao"]);
+            Assert.Equal(28L, ab["Diametro"]);
+            Assert.Equal(22L, bc["Diametro"]);
+            Assert.Equal(28, bd["Diametro"]);
+            Assert.Equal("Ascendente", bd["TipoTrecho"]);
+            Assert.Equal(3, res.EscolheDiametro.Rows.Count);
+            foreach (DataRow r in conf.RelatorioResultadoTrechoPiscina())
+                Assert.True(Convert.ToDecimal(r["PerdaFinalTrecho"]) >= 180);
+
+            // B-C by hand: 22 mm (internal 20.2), 5 m plus one 90° elbow (1.2) and one ball
+            // valve (0.2), 1.6 m³/h, horizontal.
+            double perda = 206580 * Math.Pow(1.6, 1.8) * Math.Pow(0.6, 0.8) * (5 + 1.2 + 0.2) / Math.Pow(20.2, 4.8);
+            decimal esperado = Convert.ToDecimal(bc["PerdaInicialTrecho"]) - Convert.ToDecimal(perda);
+            Assert.Equal((double)esperado, (double)Convert.ToDecimal(bc["PerdaFinalTrecho"]), 6);
+        }
+
+        [Fact]
+        public void Calcula2SemParametrosRetornaFalse()
+        {
+            Configuracoes conf = new Configuracoes();
+            Calcular calc = Rede(conf);
+
+            Assert.False(calc.Calcula2());
+        }
+    }
+}
