@@ -7,8 +7,8 @@ using Xunit;
 namespace Meldarix.Dasp.Tests
 {
     /// <summary>
-    /// A working folder of the test's own, holding xml/configuracao.xml as shipped, made the
-    /// current directory as the program's folder is when it runs.
+    /// A working folder of the test's own, holding xml/configuracao.xml and Relatorios/ as the
+    /// build ships them, made the current directory as the program's folder is when it runs.
     /// </summary>
     public abstract class Pasta : IDisposable
     {
@@ -17,9 +17,12 @@ namespace Meldarix.Dasp.Tests
 
         protected Pasta()
         {
-            string origem = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(Path.Combine(Raiz, "xml"));
-            File.Copy(Path.Combine(origem, "xml", "configuracao.xml"), Path.Combine(Raiz, "xml", "configuracao.xml"));
+            foreach (string pasta in new[] { "xml", "Relatorios" })
+            {
+                Directory.CreateDirectory(Path.Combine(Raiz, pasta));
+                foreach (string arquivo in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, pasta)))
+                    File.Copy(arquivo, Path.Combine(Raiz, pasta, Path.GetFileName(arquivo)));
+            }
             Environment.CurrentDirectory = Raiz;
         }
 

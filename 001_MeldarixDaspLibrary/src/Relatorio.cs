@@ -39,6 +39,22 @@ namespace Meldarix.Dasp.Library
         }
 
         /// <summary>
+        /// Opens a report through the shell. Where the shell has no program for the file (Mono
+        /// outside Windows throws Win32Exception), the desktop's opener, xdg-open, opens it.
+        /// </summary>
+        private static void Abrir(Process exe)
+        {
+            try
+            {
+                exe.Start();
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                Process.Start("xdg-open", exe.StartInfo.FileName.Replace('\\', '/'));
+            }
+        }
+
+        /// <summary>
         /// Builds one report of pipe-section pressure losses for the building and the pools, plus
         /// the equipment list, and opens it.
         /// </summary>
@@ -182,7 +198,7 @@ namespace Meldarix.Dasp.Library
             // Starting a document path opens it with the program associated with .htm files, since
             // the .NET Framework uses the shell by default.
             exe.StartInfo.FileName = "Relatorios\\Relatorio2X.htm";
-            exe.Start();
+            Abrir(exe);
         }
 
         /// <summary>
@@ -520,7 +536,7 @@ namespace Meldarix.Dasp.Library
 
                     Process exe = new System.Diagnostics.Process();
                     exe.StartInfo.FileName = "Relatorios\\Relatorio1" + _ContaSA.ToString() + ".html";
-                    exe.Start();
+                    Abrir(exe);
 
                     // This waits 700 ms after opening each report before moving on to the next
                     // system, so several viewer windows are not launched at the same instant.
