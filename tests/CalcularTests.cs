@@ -62,6 +62,12 @@ namespace Meldarix.Dasp.Tests
             double perda = 206580 * Math.Pow(1.6, 1.8) * Math.Pow(0.6, 0.8) * (5 + 1.2 + 0.2) / Math.Pow(20.2, 4.8);
             decimal esperado = Convert.ToDecimal(bc["PerdaInicialTrecho"]) - Convert.ToDecimal(perda);
             Assert.Equal((double)esperado, (double)Convert.ToDecimal(bc["PerdaFinalTrecho"]), 6);
+
+            // B-D rises (IdTipoTrecho 2), which takes 0.5 × length off the loss: 28 mm (26.0),
+            // 8 m plus two 90° elbows (1.5) and one ball valve (0.2), 6.51 m³/h.
+            perda = 206580 * Math.Pow(6.51, 1.8) * Math.Pow(0.6, 0.8) * (8 + 3.0 + 0.2) / Math.Pow(26.0, 4.8) - 0.5 * 8;
+            esperado = Convert.ToDecimal(bd["PerdaInicialTrecho"]) - Convert.ToDecimal(perda);
+            Assert.Equal((double)esperado, (double)Convert.ToDecimal(bd["PerdaFinalTrecho"]), 6);
         }
 
         [Fact]

@@ -46,5 +46,21 @@ namespace Meldarix.Dasp.Tests
             Assert.Equal(2L, Sistema(conf, 2)["IdFaixa"]);
             Assert.Equal((short)2, conf.selecionaPiscinasSistema(2)[0]["Piscina"]);
         }
+
+        [Theory]
+        [InlineData(true, 1)]
+        [InlineData(false, 2)]
+        public void DuasCasasDeBombasSoDividemUmSistemaComAquecimentoCentralizado(bool centralizado, int sistemas)
+        {
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(2, centralizado, false);
+            Potencia p = new Potencia(conf);
+            p.Incluir(1, 1, 1, 25m, 50m, 28, 24, "ABERTO", 1);
+            p.Incluir(2, 2, 2, 20m, 10m, 28, 24, "FECHADO", 2);
+
+            new SistemaAquecimento(conf).CalculaSistemasAquecimento();
+
+            Assert.Equal(sistemas, conf.RelatorioSistemaAquecimento().Length);
+        }
     }
 }
