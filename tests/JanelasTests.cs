@@ -92,5 +92,110 @@ namespace Meldarix.Dasp.Tests
             proxima.Close();
             f.Close();
         }
+
+        [Fact]
+        public void Dasp1ExcluiAPiscinaEscolhidaNaLista()
+        {
+            frmDasp1 f = new frmDasp1();
+            f.Show();
+            Configuracoes conf = Campo<Configuracoes>(f, "conf");
+            DataGrid grid = Campo<DataGrid>(f, "gridPotencia");
+            grid.Focus();
+            Application.DoEvents();
+            Clicar(f, "gridPotencia_Click");
+            Clicar(f, "picExcluir_Click");
+
+            foreach (short piscina in new short[] { 1, 2, 3 })
+            {
+                Campo<ComboBox>(f, "cboPiscina").SelectedValue = piscina;
+                Campo<TextBox>(f, "txtAreaSuperficie").Text = "25";
+                Campo<TextBox>(f, "txtVolume").Text = (50 + piscina).ToString();
+                Clicar(f, "picIncluir_Click");
+            }
+            grid.CurrentRowIndex = 2;
+            Clicar(f, "gridPotencia_Click");
+            Assert.Equal("53", Campo<TextBox>(f, "txtVolume").Text);
+            Clicar(f, "picExcluir_Click");
+
+            Assert.Equal(2, conf.GetDasp().Potencia.Rows.Count);
+            Assert.False(conf.localizaPiscina(3));
+            f.Close();
+        }
+
+        private static void Trecho(Form f, string ini, string fim, string comprimento, string ordem)
+        {
+            Campo<ComboBox>(f, "cboTrechoIni").Text = ini;
+            Campo<ComboBox>(f, "cboTrechoFim").Text = fim;
+            Campo<TextBox>(f, "txtComprimento").Text = comprimento;
+            Campo<TextBox>(f, "txtOrdem").Text = ordem;
+            Clicar(f, "picIncluir_Click");
+        }
+
+        [Fact]
+        public void Dasp2AlteraOTrechoEscolhidoEMostraOEquipamento()
+        {
+            Configuracoes conf = new Configuracoes();
+            using (Form principal = new Form())
+            {
+                frmDasp2 f = new frmDasp2(ref conf, principal.Handle);
+                f.Show();
+                Clicar(f, "gridTrechoPredio_Click");
+                Clicar(f, "picExcluir_Click");
+                Clicar(f, "picRemove_Click");
+                Trecho(f, "A", "B", "10", "1");
+                Campo<ComboBox>(f, "cboDiametro").SelectedValue = 15;
+                Trecho(f, "B", "C", "5", "2");
+                Campo<ComboBox>(f, "cboTrechoIni").Text = "B";
+                Campo<ComboBox>(f, "cboTrechoFim").Text = "C";
+                Campo<TextBox>(f, "txtQtde").Text = "2";
+                Clicar(f, "picAdiciona_Click");
+                Campo<ComboBox>(f, "cboEquip").SelectedIndex = 1;
+                Clicar(f, "picAdiciona_Click");
+                Assert.Equal(2, conf.GetDasp().Equipamento.Rows.Count);
+                DataGrid equipamentos = Campo<DataGrid>(f, "gridEquipamento");
+                equipamentos.CurrentRowIndex = 1;
+                Assert.Equal(1, equipamentos.CurrentRowIndex);
+
+                Campo<DataGrid>(f, "gridTrechoPredio").CurrentRowIndex = 1;
+                Clicar(f, "gridTrechoPredio_Click");
+                Assert.Equal("B", Campo<ComboBox>(f, "cboTrechoIni").Text);
+                Assert.Equal("C", Campo<ComboBox>(f, "cboTrechoFim").Text);
+                Assert.Equal(15, Campo<ComboBox>(f, "cboDiametro").SelectedValue);
+                Campo<TextBox>(f, "txtComprimento").Text = "7";
+                Campo<ComboBox>(f, "cboDiametro").SelectedValue = 22;
+                Clicar(f, "picAlterar_Click");
+
+                DataRow bc = conf.GetDasp().TrechoPredio.Select("TrechoInicial = 'B'")[0];
+                Assert.Equal(7m, bc["Comprimento"]);
+                Assert.Equal(22L, bc["Diametro"]);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void Dasp3AlteraOTrechoEscolhido()
+        {
+            Configuracoes conf = new Configuracoes();
+            using (Form principal = new Form())
+            {
+                frmDasp3 f = new frmDasp3(ref conf, principal.Handle);
+                f.Show();
+                Clicar(f, "gridTrechoPiscina_Click");
+                Clicar(f, "picExcluir_Click");
+                Trecho(f, "A", "B", "10", "1");
+                Trecho(f, "B", "D", "6", "2");
+                Assert.Equal(2, conf.GetDasp().TrechoPiscina.Rows.Count);
+
+                Campo<DataGrid>(f, "gridTrechoPiscina").CurrentRowIndex = 1;
+                Clicar(f, "gridTrechoPiscina_Click");
+                Assert.Equal("D", Campo<ComboBox>(f, "cboTrechoFim").Text);
+                Campo<TextBox>(f, "txtComprimento").Text = "8";
+                Clicar(f, "picAlterar_Click");
+
+                Assert.Equal(8m, conf.GetDasp().TrechoPiscina.Select("TrechoFinal = 'D'")[0]["Comprimento"]);
+                f.Close();
+            }
+        }
+
     }
 }

@@ -557,6 +557,7 @@ namespace Meldarix.Dasp.UI
 			cboTipoAmbiente.DisplayMember = "TipoAmbiente";
 			cboTipoAmbiente.DataSource = conf.retornarTipoAmbiente();
 
+			conf.GetDasp().Potencia.DefaultView.AllowNew = false;
 			gridPotencia.DataSource = conf.GetDasp().Potencia;
 		}
 
@@ -623,6 +624,7 @@ namespace Meldarix.Dasp.UI
 
 				if (ValidaCampos())
 				{
+					gridPotencia.DataSource = null;
 					new Potencia(conf).Incluir(short.Parse(cboPiscina.SelectedValue.ToString()),
 						short.Parse(cboCasaBomba.SelectedValue.ToString()),
 						short.Parse(cboSistemaFiltracao.SelectedValue.ToString()),
@@ -669,7 +671,7 @@ namespace Meldarix.Dasp.UI
 
 		private void picExcluir_Click(object sender, System.EventArgs e)
 		{
-			if (gridPotencia.CurrentRowIndex != -1)
+			if (gridPotencia.CurrentRowIndex != -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.Rows.Count)
 			{
 				conf.ExcluirPiscina(gridPotencia.CurrentRowIndex);
 				SalvarPotencia();
@@ -684,7 +686,7 @@ namespace Meldarix.Dasp.UI
 
 		private void gridPotencia_Click(object sender, System.EventArgs e)
 		{
-			if (gridPotencia.CurrentRowIndex > -1)
+			if (gridPotencia.CurrentRowIndex > -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.Rows.Count)
 			{
 				DataRow r = conf.localizarPotencia(gridPotencia.CurrentRowIndex);
 				if (r != null)

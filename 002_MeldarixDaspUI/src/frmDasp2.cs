@@ -939,6 +939,8 @@ namespace Meldarix.Dasp.UI
 			cboDiametro.DisplayMember="Diametro";
 			cboDiametro.DataSource=conf.retornarDiametro();
 
+			conf.GetDasp().Equipamento.DefaultView.AllowNew=false;
+			conf.GetDasp().TrechoPredio.DefaultView.AllowNew=false;
 			gridEquipamento.DataSource=conf.GetDasp().Equipamento;
 			gridTrechoPredio.DataSource=conf.GetDasp().TrechoPredio;
 		
@@ -1006,6 +1008,7 @@ namespace Meldarix.Dasp.UI
 						return;
 					}
 	
+					gridTrechoPredio.DataSource = null;
 					t.IncluirTrechoPredio(cboTrechoIni.Text,cboTrechoFim.Text,cboTipoTrecho.Text,
 						Convert.ToDecimal(txtComprimento.Text),
 						Convert.ToInt32(txtCotov90.Text),
@@ -1048,7 +1051,7 @@ namespace Meldarix.Dasp.UI
 
 		private void picRemove_Click(object sender, System.EventArgs e)
 		{
-			if(gridEquipamento.CurrentRowIndex !=-1)
+			if(gridEquipamento.CurrentRowIndex !=-1 && gridEquipamento.CurrentRowIndex < conf.GetDasp().Equipamento.Rows.Count)
 			{
 				// The grid row index is passed to ExcluirEquipamento, and -1 means no row is
 				// selected.
@@ -1066,8 +1069,10 @@ namespace Meldarix.Dasp.UI
 				// id. A second add for the same key is refused rather than summed.
 				if(!conf.localizaEquipamento(cboTrechoIni.Text,cboTrechoFim.Text,Convert.ToInt32(cboEquip.SelectedValue)))
 				{
+					gridEquipamento.DataSource=null;
 					t.IncluirEquipamento(cboTrechoIni.Text,cboTrechoFim.Text,Convert.ToInt32(cboEquip.SelectedValue)
 						,cboEquip.Text,Convert.ToInt32(txtQtde.Text),conf.pesquisaConsumoEquipamento(cboEquip.SelectedIndex));
+					gridEquipamento.DataSource=conf.GetDasp().Equipamento;
 				}
 				else
 				{
@@ -1105,7 +1110,7 @@ namespace Meldarix.Dasp.UI
 
 		private void picExcluir_Click(object sender, System.EventArgs e)
 		{
-			if(gridTrechoPredio.CurrentRowIndex !=-1)
+			if(gridTrechoPredio.CurrentRowIndex !=-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.Rows.Count)
 			{
 				conf.ExcluirTrechoPredio(gridTrechoPredio.CurrentRowIndex);
 				conf.SalvarDasp();	
@@ -1118,7 +1123,7 @@ namespace Meldarix.Dasp.UI
 
 		private void gridTrechoPredio_Click(object sender, System.EventArgs e)
 		{
-			if(gridTrechoPredio.CurrentRowIndex>-1)
+			if(gridTrechoPredio.CurrentRowIndex>-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.Rows.Count)
 			{
 				// The grid row index is passed straight through to pesquisaTrechoPredio. It lines
 				// up with the table only while the grid shows the rows unsorted.
@@ -1130,15 +1135,15 @@ namespace Meldarix.Dasp.UI
 					// change, so it is locked against editing.
 					this.cboTrechoIni.Enabled=false;
 					this.cboTrechoFim.Enabled=false;
-					cboTrechoIni.SelectedValue = conf.localizaIdTrecho(r["TrechoInicial"].ToString());
-					cboTrechoFim.SelectedValue = conf.localizaIdTrecho(r["TrechoFinal"].ToString());
+					cboTrechoIni.SelectedValue = conf.localizaIdTrecho(r["TrechoInicial"].ToString()).ToString();
+					cboTrechoFim.SelectedValue = conf.localizaIdTrecho(r["TrechoFinal"].ToString()).ToString();
 					cboTipoTrecho.SelectedValue=r["IdTipoTrecho"];
 					txtComprimento.Text=r["Comprimento"].ToString();
 					txtCotov90.Text=r["QtdeCotov90"].ToString();
 					txtCotov45.Text=r["QtdeCotov45"].ToString();
 					txtQtdTe.Text=r["QtdeTe"].ToString();
 					txtEsfera.Text=r["QtdeValvEsfera"].ToString();
-					cboDiametro.SelectedValue=r["Diametro"];
+					cboDiametro.SelectedValue=Convert.ToInt32(r["Diametro"]);
 					txtCurva90.Text=r["QtdeCurva90"].ToString();
 					txtCurva45.Text=r["QtdeCurva45"].ToString();
 					txtOrdem.Text=r["Ordem"].ToString();

@@ -822,6 +822,7 @@ namespace Meldarix.Dasp.UI
 
             // The grid binds straight to the shared TrechoPiscina table, so rows added or deleted
             // through conf appear after the rebind that follows each save.
+            this.conf.GetDasp().TrechoPiscina.DefaultView.AllowNew = false;
             this.gridTrechoPiscina.DataSource = this.conf.GetDasp().TrechoPiscina;
             this.gridTrechoPiscina.Refresh();
 
@@ -908,6 +909,7 @@ namespace Meldarix.Dasp.UI
                         else
                             vazao = conf.TotalVazaoPiscina(short.Parse(cboPiscina.SelectedValue.ToString()));
 
+                        this.gridTrechoPiscina.DataSource = null;
                         // The fitting text boxes convert cleanly here because ValidaCampos filled
                         // empty ones with "0".
                         this.t2.IncluirTrechoPiscina(cboTrechoIni.Text, cboTrechoFim.Text, this.cboTipoTrecho.Text,
@@ -939,7 +941,7 @@ namespace Meldarix.Dasp.UI
         /// </summary>
         private void picExcluir_Click(object sender, EventArgs e)
         {
-            if (this.gridTrechoPiscina.CurrentRowIndex != -1)
+            if (this.gridTrechoPiscina.CurrentRowIndex != -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.Rows.Count)
             {
                 conf.ExcluirTrechoPiscina(this.gridTrechoPiscina.CurrentRowIndex);
                 this.conf.SalvarDasp();
@@ -956,7 +958,7 @@ namespace Meldarix.Dasp.UI
         /// </summary>
         private void gridTrechoPiscina_Click(object sender, EventArgs e)
         {
-            if (this.gridTrechoPiscina.CurrentRowIndex > -1)
+            if (this.gridTrechoPiscina.CurrentRowIndex > -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.Rows.Count)
             {
                 System.Data.DataRow row = conf.pesquisaTrechoPiscina((int)this.gridTrechoPiscina.CurrentRowIndex);
                 if (row != null)
@@ -964,8 +966,8 @@ namespace Meldarix.Dasp.UI
                     this.Operacao = 1;
                     this.cboTrechoIni.Enabled = false;
                     this.cboTrechoFim.Enabled = false;
-                    this.cboTrechoIni.SelectedValue = conf.localizaIdTrecho(row["TrechoInicial"].ToString());
-                    this.cboTrechoFim.SelectedValue = conf.localizaIdTrecho(row["TrechoFinal"].ToString());
+                    this.cboTrechoIni.SelectedValue = conf.localizaIdTrecho(row["TrechoInicial"].ToString()).ToString();
+                    this.cboTrechoFim.SelectedValue = conf.localizaIdTrecho(row["TrechoFinal"].ToString()).ToString();
                     this.cboTipoTrecho.SelectedValue = row["IdTipoTrecho"];
                     this.txtComprimento.Text = row["Comprimento"].ToString();
                     this.txtCotov90.Text = row["QtdeCotov90"].ToString();
