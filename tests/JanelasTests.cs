@@ -197,5 +197,21 @@ namespace Meldarix.Dasp.Tests
             }
         }
 
+        [Fact]
+        public void FormTesteMostraAFaixaEscolhida()
+        {
+            FormTeste f = new FormTeste();
+            f.Show();
+            Application.DoEvents();
+            RadioButton faixa = Campo<RadioButton>(f, "rdbFaixa");
+            faixa.Focus();
+            faixa.Checked = true;
+            Clicar(f, "picIncluir_Click");
+
+            DataTable mostrada = (DataTable)Campo<DataGrid>(f, "dataGrid1").DataSource;
+            Assert.Equal("Faixa", mostrada.TableName);
+            Assert.Equal(new Configuracoes().retornarFaixas().Rows.Count, mostrada.Rows.Count);
+            f.Close();
+        }
     }
 }

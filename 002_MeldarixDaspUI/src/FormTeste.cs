@@ -238,6 +238,7 @@ namespace Meldarix.Dasp.UI
 		}
 		private void FormTeste_Load(object sender, System.EventArgs e)
 		{
+			this.ActiveControl = this.groupBox1;
 		}
 
 		private void picIncluir_Click(object sender, System.EventArgs e)
