@@ -70,6 +70,48 @@ namespace Meldarix.Dasp.Tests
             Assert.Equal((double)esperado, (double)Convert.ToDecimal(bd["PerdaFinalTrecho"]), 6);
         }
 
+        /// <summary>
+        /// Calcula2 on a network with no fixed diameter, run on a worker so that a sizing loop that
+        /// never ends fails the test instead of hanging the run.
+        /// </summary>
+        private static bool Dimensiona(Calcular calc)
+        {
+            var calculo = System.Threading.Tasks.Task.Run(() => calc.Calcula2());
+            Assert.True(calculo.Wait(TimeSpan.FromSeconds(60)), "the sizing did not end");
+            return calculo.Result;
+        }
+
+        [Fact]
+        public void Calcula2ParaNoMenorDiametroQuandoTodosPassam()
+        {
+            // One stove 2 m from the meter passes at every size, down to 10 mm.
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(1, false, false);
+            Calcular calc = new Calcular(conf);
+            calc.IncluirTrechoPredio("A", "B", "Horizontal", 2m, 0, 0, 0, 0, 0, 1, 0, 1, 1, true);
+            calc.IncluirEquipamento("A", "B", 1, "Fogão 4 bocas com forno", 1, conf.pesquisaConsumoEquipamento(0));
+
+            Assert.True(Dimensiona(calc));
+            DataRow ab = Linha(conf.GetResultado().TrechoPredio, "A", "B");
+            Assert.Equal(10L, ab["Diametro"]);
+            Assert.Equal(0.80m, ab["Vazao"]);
+        }
+
+        [Fact]
+        public void Calcula2ParaNoMenorDiametroQuandoNenhumPassa()
+        {
+            // A pool of range 6 (39.07 m³/h) 1 km from the meter fails even at 104 mm.
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(1, false, false);
+            Calcular calc = new Calcular(conf);
+            calc.IncluirTrechoPiscina("A", "B", "Horizontal", 1000m, 0, 0, 0, 0, 0, 1, 0, 1, 6, 0, 1, " Sistema 1");
+
+            Assert.True(Dimensiona(calc));
+            DataRow ab = Linha(conf.GetResultado().TrechoPiscina, "A", "B");
+            Assert.Equal(39.07m, ab["Vazao"]);
+            Assert.True(Convert.ToDecimal(ab["PerdaFinalTrecho"]) < 180);
+        }
+
         [Fact]
         public void Calcula2SemParametrosRetornaFalse()
         {

@@ -34,5 +34,19 @@ namespace Meldarix.Dasp.Tests
             Assert.Equal(conf.RelatorioSistemaAquecimento().Length, lida.RelatorioSistemaAquecimento().Length);
             Assert.Equal(conf.RelatorioSistemaAquecimento()[0]["PotenciaTotal"], lida.RelatorioSistemaAquecimento()[0]["PotenciaTotal"]);
         }
+
+        [Fact]
+        public void PesquisarTrechosOrdenadosOrdenaOsTrechosDePiscinaSemTrechosDePredio()
+        {
+            Configuracoes conf = new Configuracoes();
+            Calcular calc = new Calcular(conf);
+            calc.IncluirTrechoPiscina("B", "C", "Horizontal", 5m, 0, 0, 0, 0, 0, 1, 0, 1, 2, 0, 2, " Sistema 1");
+            calc.IncluirTrechoPiscina("A", "B", "Horizontal", 5m, 0, 0, 0, 0, 0, 1, 0, 1, 0, 0, 1, "");
+
+            DataRow[] trechos = conf.PesquisarTrechosOrdenados();
+
+            Assert.Equal("A", trechos[0]["TrechoInicial"]);
+            Assert.Equal("B", trechos[1]["TrechoInicial"]);
+        }
     }
 }

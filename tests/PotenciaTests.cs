@@ -27,6 +27,11 @@ namespace Meldarix.Dasp.Tests
             Assert.Equal(16, r["ValorAmbiente"]);
 
             Assert.False(p.Alterar(2, 1, 1, 20m, 10m, 28, 24, "ABERTO", 1));
+
+            p.Update(1, 30000m, 6.51m, 2, 2);
+            Assert.Equal(30000m, r["ResultadoPotencia"]);
+            Assert.Equal(6.51m, r["VazaoMaxima"]);
+            Assert.Equal(2L, r["IdFaixa"]);
         }
     }
 }

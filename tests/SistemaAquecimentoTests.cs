@@ -47,6 +47,36 @@ namespace Meldarix.Dasp.Tests
             Assert.Equal((short)2, conf.selecionaPiscinasSistema(2)[0]["Piscina"]);
         }
 
+        [Fact]
+        public void TresPiscinasOMaiorFicaSozinhoEOParEquilibradoDivideUmSistema()
+        {
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(3, false, false);
+            Potencia p = new Potencia(conf);
+            p.Incluir(1, 1, 1, 25m, 118.5m, 28, 24, "ABERTO", 1); // 50000
+            p.Incluir(2, 1, 2, 25m, 88.5m, 28, 24, "ABERTO", 1);  // 40000
+            p.Incluir(3, 1, 3, 25m, 133.5m, 28, 24, "ABERTO", 1); // 55000, the largest
+
+            new SistemaAquecimento(conf).CalculaSistemasAquecimento();
+
+            Assert.Equal(2, conf.RelatorioSistemaAquecimento().Length);
+            DataRow[] sozinho = conf.selecionaPiscinasSistema(1);
+            Assert.Single(sozinho);
+            Assert.Equal((short)3, sozinho[0]["Piscina"]);
+            Assert.Equal(90000.00m, Sistema(conf, 2)["PotenciaTotal"]);
+        }
+
+        [Fact]
+        public void SemPiscinasNaoHaSistemas()
+        {
+            Configuracoes conf = new Configuracoes();
+            conf.IncluirParametro(1, false, false);
+
+            new SistemaAquecimento(conf).CalculaSistemasAquecimento();
+
+            Assert.Empty(conf.RelatorioSistemaAquecimento());
+        }
+
         [Theory]
         [InlineData(true, 1)]
         [InlineData(false, 2)]

@@ -1040,15 +1040,19 @@ namespace Meldarix.Dasp.Library
 
                     // Walks upstream by order, one segment at a time, copying the pool flow until
                     // it reaches a segment that starts at a node. It assumes the orders are
-                    // consecutive: if the previous order is missing, dr3[0] throws an exception.
-                    // If the starting segment's own start is never a node, only its start is
-                    // checked on every pass.
+                    // consecutive: if the previous order is missing, as above the first segment,
+                    // the walk stops there. If the starting segment's own start is never a node,
+                    // only its start is checked on every pass.
                     while (Verdadeiro)
                     {
                         if (TemNo(dr["TrechoInicial"].ToString()) == false)
                         {
                             OrdemP = OrdemP - 1;
                             System.Data.DataRow[] dr3 = _config.GetDasp().TrechoPiscina.Select("ordem = " + OrdemP);
+                            if (dr3.Length == 0)
+                            {
+                                break;
+                            }
                             dr3[0]["vazao"] = VazaoP;
 
                             if (TemNo(dr3[0]["TrechoInicial"].ToString()))
@@ -1092,16 +1096,15 @@ namespace Meldarix.Dasp.Library
 
 
                     // Copies the same flow to the upstream segments by descending order until the
-                    // chain reaches a node. The loop checks TrechoInicial, which is reassigned
-                    // from each upstream row, so the walk stops at the first segment whose start
-                    // is a node.
+                    // chain reaches a node, or the first segment. The loop checks TrechoInicial,
+                    // which is reassigned from each upstream row, so the walk stops at the first
+                    // segment whose start is a node.
                     while (Continuar)
                     {
                         OrdemTrecho = OrdemTrecho - 1;
-                        if (TemNo(TrechoInicial) == false)
+                        System.Data.DataRow[] drNo = _config.GetDasp().TrechoPredio.Select("Ordem = " + OrdemTrecho);
+                        if (TemNo(TrechoInicial) == false && drNo.Length > 0)
                         {
-                            System.Data.DataRow[] drNo = _config.GetDasp().TrechoPredio.Select("Ordem = " + OrdemTrecho);
-
                             if (drNo[0]["FatorSimultaneidade"] is DBNull || (bool)drNo[0]["FatorSimultaneidade"])
                             {
                                 drNo[0]["vazao"] = GetVazaoComFator(QtdeEquipamento);
@@ -2692,9 +2695,8 @@ namespace Meldarix.Dasp.Library
 
         /// <summary>
         /// No fixed diameters. All segments get the same size, starting at 104, and the whole chain
-        /// is checked. The size steps down the standard list until the check passes. At the
-        /// smallest size (10), getProximoDiametro keeps returning 10, so if 10 fails the loop never
-        /// ends.
+        /// is checked. The size steps down the standard list until the check passes, or until the
+        /// smallest size (10) has been checked.
         /// </summary>
         private void CalculoInicial()
         {
@@ -2780,7 +2782,7 @@ namespace Meldarix.Dasp.Library
                 // cond is true as soon as the current size passes, but DiametroVerificar is
                 // advanced after the check anyway, so the stored size is the one that was checked,
                 // not the advanced value.
-                cond = ValidaPerdaCarga(trechoEscolhido);
+                cond = ValidaPerdaCarga(trechoEscolhido) || DiametroVerificar == getProximoDiametro(DiametroVerificar);
 
                 DiametroVerificar = getProximoDiametro(DiametroVerificar);
             }
@@ -3564,8 +3566,8 @@ namespace Meldarix.Dasp.Library
 
         /// <summary>
         /// Repeats DimunirDiametro with the next size below the first segment's diameter until a
-        /// step fails. A failed step rolls back to the last size that passed. If every step at size
-        /// 10 passes, the loop never ends.
+        /// step fails. A failed step rolls back to the last size that passed. The loop also stops
+        /// when the first segment is already at the smallest size (10).
         /// </summary>
         private void DimuinirDiametroTodosTrechos()
         {
@@ -3578,6 +3580,10 @@ namespace Meldarix.Dasp.Library
             {
 
                 diametro = getProximoDiametro(Convert.ToInt32(dr[0]["Diametro"]));
+                if (diametro == Convert.ToInt32(dr[0]["Diametro"]))
+                {
+                    break;
+                }
 
                 verificado = DimunirDiametro(dr, diametro);
             }

@@ -171,9 +171,9 @@ namespace Meldarix.Dasp.Library
             if (PesquisarTrechoPredio.Length == 0)
             {
 
-                // When there are no building sections, the pool rows are returned as Select gives
-                // them, without sorting by "Ordem".
-                return PesquisarTrechoPiscina;
+                // When there are no building sections, the pool rows are returned sorted by
+                // "Ordem".
+                return Dasp.TrechoPiscina.Select("", "Ordem asc");
             }
 
             // The array is sized from both tables, building sections first and pool sections after

@@ -51,12 +51,16 @@ namespace Meldarix.Dasp.Library
 
             DataRow[] res = config.localizarFaixa(_ResultadoPotencia);
 
-            // If no range matches, _idFaixa and _VazaoMaxima keep the values from an earlier call
-            // on this instance, or 0 on the first call.
+            // If no range matches, the pool is stored with range 0 and no flow.
             if (res.Length > 0)
             {
                 _idFaixa = Convert.ToInt32(res[0]["idFaixa"]);
                 _VazaoMaxima = Convert.ToDecimal(res[0]["VazaoMaxima"]);
+            }
+            else
+            {
+                _idFaixa = 0;
+                _VazaoMaxima = 0;
             }
                        
             DataRow dr = Dasp.Potencia.NewRow();
@@ -116,6 +120,11 @@ namespace Meldarix.Dasp.Library
                     _idFaixa = Convert.ToInt32(res[0]["idFaixa"]);
                     _VazaoMaxima = Convert.ToDecimal(res[0]["VazaoMaxima"]);
                 }
+                else
+                {
+                    _idFaixa = 0;
+                    _VazaoMaxima = 0;
+                }
 
                 
                 dr[0]["Piscina"] = Piscina;
@@ -153,6 +162,7 @@ namespace Meldarix.Dasp.Library
 
             dr[0]["ResultadoPotencia"] = ResultadoPotencia;
             dr[0]["VazaoMaxima"] = VazaoMaxima;
+            dr[0]["idFaixa"] = IdFaixa;
 
             Dasp.Potencia.AcceptChanges();
         }

@@ -480,10 +480,9 @@ namespace Meldarix.Dasp.Library
             drAux["total"] = 0;
             dtException.Rows.Add(drAux);
             int minusPosition = 0;
-            // One of the three pools is dropped from the pair test. If P1 > P2, pool 1 is dropped;
-            // otherwise, if P2 > P3, pool 2; otherwise pool 3. This is not always the largest
-            // pool; for example P1=1, P2=5, P3=3 drops pool 2.
-            if (_PotenciaRequeridaP1 > _PotenciaRequeridaP2)
+            // The largest of the three pools is dropped from the pair test. If P1 is above both
+            // others, pool 1 is dropped; otherwise, if P2 > P3, pool 2; otherwise pool 3.
+            if ((_PotenciaRequeridaP1 > _PotenciaRequeridaP2) && (_PotenciaRequeridaP1 > _PotenciaRequeridaP3))
             {
                 dtException.Rows.RemoveAt(0);
                 minusPosition = 1;
@@ -692,7 +691,7 @@ namespace Meldarix.Dasp.Library
 
             // When no pair reaches 0.38, the code falls back to the same drop-one-pool rule as
             // ObedecePotencia4060v2.
-            if (_PotenciaRequeridaP1 > _PotenciaRequeridaP2)
+            if ((_PotenciaRequeridaP1 > _PotenciaRequeridaP2) && (_PotenciaRequeridaP1 > _PotenciaRequeridaP3))
             {
                 dtException.Rows.RemoveAt(0);
                 minusPosition = 1;
@@ -1002,9 +1001,11 @@ namespace Meldarix.Dasp.Library
                 _PotenciaSistema += Convert.ToDecimal(foundRows[i]["PotenciaRequerida"].ToString());
             }
             // The last group is never closed inside the loop, so it is written here. If
-            // PotenciaPiscina has no rows, this is called with system 0, and the Select in
-            // AtualizaSistema finds nothing to index.
-            AtualizaSistema(Int16.Parse(SistemaArmazenamento.ToString()));
+            // PotenciaPiscina has no rows, no group was started and nothing is written.
+            if (SistemaArmazenamento != 0)
+            {
+                AtualizaSistema(Int16.Parse(SistemaArmazenamento.ToString()));
+            }
 
 
             
