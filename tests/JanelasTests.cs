@@ -119,6 +119,15 @@ namespace Meldarix.Dasp.Tests
 
             Assert.Equal(2, conf.GetDasp().Potencia.Rows.Count);
             Assert.False(conf.localizaPiscina(3));
+
+            // Sorted as a click on the column header sorts it: the first row shown is pool 2.
+            conf.GetDasp().Potencia.DefaultView.Sort = "Piscina DESC";
+            grid.CurrentRowIndex = 0;
+            Clicar(f, "gridPotencia_Click");
+            Assert.Equal("52", Campo<TextBox>(f, "txtVolume").Text);
+            Clicar(f, "picExcluir_Click");
+            Assert.False(conf.localizaPiscina(2));
+            Assert.Equal((short)1, conf.localizarPotencia(0)["Piscina"]);
             f.Close();
         }
 
@@ -168,6 +177,19 @@ namespace Meldarix.Dasp.Tests
                 DataRow bc = conf.GetDasp().TrechoPredio.Select("TrechoInicial = 'B'")[0];
                 Assert.Equal(7m, bc["Comprimento"]);
                 Assert.Equal(22L, bc["Diametro"]);
+
+                // Sorted as a click on the column header sorts them: the second row shown is
+                // A-B, and the second piece of equipment shown is the first one added.
+                conf.GetDasp().TrechoPredio.DefaultView.Sort = "TrechoInicial DESC";
+                Campo<DataGrid>(f, "gridTrechoPredio").CurrentRowIndex = 1;
+                Clicar(f, "gridTrechoPredio_Click");
+                Assert.Equal("A", Campo<ComboBox>(f, "cboTrechoIni").Text);
+                Clicar(f, "picExcluir_Click");
+                Assert.Equal("B", conf.pesquisaTrechoPredio(0)["TrechoInicial"]);
+                conf.GetDasp().Equipamento.DefaultView.Sort = "IdEquipamento DESC";
+                equipamentos.CurrentRowIndex = 1;
+                Clicar(f, "picRemove_Click");
+                Assert.Equal(2, conf.GetDasp().Equipamento.Select()[0]["IdEquipamento"]);
                 f.Close();
             }
         }
@@ -193,6 +215,14 @@ namespace Meldarix.Dasp.Tests
                 Clicar(f, "picAlterar_Click");
 
                 Assert.Equal(8m, conf.GetDasp().TrechoPiscina.Select("TrechoFinal = 'D'")[0]["Comprimento"]);
+
+                // Sorted as a click on the column header sorts it: the second row shown is A-B.
+                conf.GetDasp().TrechoPiscina.DefaultView.Sort = "TrechoFinal DESC";
+                Campo<DataGrid>(f, "gridTrechoPiscina").CurrentRowIndex = 1;
+                Clicar(f, "gridTrechoPiscina_Click");
+                Assert.Equal("B", Campo<ComboBox>(f, "cboTrechoFim").Text);
+                Clicar(f, "picExcluir_Click");
+                Assert.Equal("D", conf.pesquisaTrechoPiscina(0)["TrechoFinal"]);
                 f.Close();
             }
         }

@@ -671,9 +671,11 @@ namespace Meldarix.Dasp.UI
 
 		private void picExcluir_Click(object sender, System.EventArgs e)
 		{
-			if (gridPotencia.CurrentRowIndex != -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.Rows.Count)
+			if (gridPotencia.CurrentRowIndex != -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.DefaultView.Count)
 			{
-				conf.ExcluirPiscina(gridPotencia.CurrentRowIndex);
+				// The grid row is a position in the table's view, which a click on a column
+				// header sorts, so it is turned into the row's index in the table.
+				conf.ExcluirPiscina(conf.GetDasp().Potencia.Rows.IndexOf(conf.GetDasp().Potencia.DefaultView[gridPotencia.CurrentRowIndex].Row));
 				SalvarPotencia();
 			}
 		}
@@ -686,9 +688,9 @@ namespace Meldarix.Dasp.UI
 
 		private void gridPotencia_Click(object sender, System.EventArgs e)
 		{
-			if (gridPotencia.CurrentRowIndex > -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.Rows.Count)
+			if (gridPotencia.CurrentRowIndex > -1 && gridPotencia.CurrentRowIndex < conf.GetDasp().Potencia.DefaultView.Count)
 			{
-				DataRow r = conf.localizarPotencia(gridPotencia.CurrentRowIndex);
+				DataRow r = conf.localizarPotencia(conf.GetDasp().Potencia.Rows.IndexOf(conf.GetDasp().Potencia.DefaultView[gridPotencia.CurrentRowIndex].Row));
 				if (r != null)
 				{
 					this.Operacao = 1; //Alteração

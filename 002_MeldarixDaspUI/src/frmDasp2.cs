@@ -1051,11 +1051,12 @@ namespace Meldarix.Dasp.UI
 
 		private void picRemove_Click(object sender, System.EventArgs e)
 		{
-			if(gridEquipamento.CurrentRowIndex !=-1 && gridEquipamento.CurrentRowIndex < conf.GetDasp().Equipamento.Rows.Count)
+			if(gridEquipamento.CurrentRowIndex !=-1 && gridEquipamento.CurrentRowIndex < conf.GetDasp().Equipamento.DefaultView.Count)
 			{
-				// The grid row index is passed to ExcluirEquipamento, and -1 means no row is
-				// selected.
-				conf.ExcluirEquipamento(gridEquipamento.CurrentRowIndex);
+				// The grid row is a position in the table's view, which a click on a column
+				// header sorts, so it is turned into the row's index in the table; -1 means no
+				// row is selected.
+				conf.ExcluirEquipamento(conf.GetDasp().Equipamento.Rows.IndexOf(conf.GetDasp().Equipamento.DefaultView[gridEquipamento.CurrentRowIndex].Row));
 			}
 		}
 
@@ -1110,9 +1111,9 @@ namespace Meldarix.Dasp.UI
 
 		private void picExcluir_Click(object sender, System.EventArgs e)
 		{
-			if(gridTrechoPredio.CurrentRowIndex !=-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.Rows.Count)
+			if(gridTrechoPredio.CurrentRowIndex !=-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.DefaultView.Count)
 			{
-				conf.ExcluirTrechoPredio(gridTrechoPredio.CurrentRowIndex);
+				conf.ExcluirTrechoPredio(conf.GetDasp().TrechoPredio.Rows.IndexOf(conf.GetDasp().TrechoPredio.DefaultView[gridTrechoPredio.CurrentRowIndex].Row));
 				conf.SalvarDasp();	
 				conf.GetDasp().TrechoPredio.AcceptChanges();
 				gridTrechoPredio.DataSource = conf.GetDasp().TrechoPredio;
@@ -1123,11 +1124,11 @@ namespace Meldarix.Dasp.UI
 
 		private void gridTrechoPredio_Click(object sender, System.EventArgs e)
 		{
-			if(gridTrechoPredio.CurrentRowIndex>-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.Rows.Count)
+			if(gridTrechoPredio.CurrentRowIndex>-1 && gridTrechoPredio.CurrentRowIndex < conf.GetDasp().TrechoPredio.DefaultView.Count)
 			{
-				// The grid row index is passed straight through to pesquisaTrechoPredio. It lines
-				// up with the table only while the grid shows the rows unsorted.
-				DataRow r =conf.pesquisaTrechoPredio(gridTrechoPredio.CurrentRowIndex);
+				// The grid row is a position in the table's view, which a click on a column
+				// header sorts, so it is turned into the row's index in the table.
+				DataRow r =conf.pesquisaTrechoPredio(conf.GetDasp().TrechoPredio.Rows.IndexOf(conf.GetDasp().TrechoPredio.DefaultView[gridTrechoPredio.CurrentRowIndex].Row));
 				if(r!=null)
 				{
 					this.Operacao=1; //Alteração

@@ -935,15 +935,16 @@ namespace Meldarix.Dasp.UI
         }
 
         /// <summary>
-        /// Deletes by the grid's current row index. That index must line up with the row order in
-        /// the TrechoPiscina table that conf works on. The mode goes back to add because the row
-        /// that was being edited may be gone.
+        /// Deletes the grid's current row. The grid's index is a position in the table's view, which
+        /// a click on a column header sorts, so it is turned into the row's index in the
+        /// TrechoPiscina table that conf works on. The mode goes back to add because the row that
+        /// was being edited may be gone.
         /// </summary>
         private void picExcluir_Click(object sender, EventArgs e)
         {
-            if (this.gridTrechoPiscina.CurrentRowIndex != -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.Rows.Count)
+            if (this.gridTrechoPiscina.CurrentRowIndex != -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.DefaultView.Count)
             {
-                conf.ExcluirTrechoPiscina(this.gridTrechoPiscina.CurrentRowIndex);
+                conf.ExcluirTrechoPiscina(conf.GetDasp().TrechoPiscina.Rows.IndexOf(conf.GetDasp().TrechoPiscina.DefaultView[this.gridTrechoPiscina.CurrentRowIndex].Row));
                 this.conf.SalvarDasp();
                 this.conf.GetDasp().TrechoPiscina.AcceptChanges();
                 this.gridTrechoPiscina.DataSource = conf.GetDasp().TrechoPiscina;
@@ -958,9 +959,9 @@ namespace Meldarix.Dasp.UI
         /// </summary>
         private void gridTrechoPiscina_Click(object sender, EventArgs e)
         {
-            if (this.gridTrechoPiscina.CurrentRowIndex > -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.Rows.Count)
+            if (this.gridTrechoPiscina.CurrentRowIndex > -1 && this.gridTrechoPiscina.CurrentRowIndex < conf.GetDasp().TrechoPiscina.DefaultView.Count)
             {
-                System.Data.DataRow row = conf.pesquisaTrechoPiscina((int)this.gridTrechoPiscina.CurrentRowIndex);
+                System.Data.DataRow row = conf.pesquisaTrechoPiscina(conf.GetDasp().TrechoPiscina.Rows.IndexOf(conf.GetDasp().TrechoPiscina.DefaultView[this.gridTrechoPiscina.CurrentRowIndex].Row));
                 if (row != null)
                 {
                     this.Operacao = 1;
