@@ -163,7 +163,7 @@ namespace Meldarix.Dasp.Library
             TotalTrechos = Dasp.TrechoPredio.Select().Length;
             TotalTrechos = TotalTrechos + Dasp.TrechoPiscina.Select().Length;
 
-            DataRow[] PesquisarTrechoPiscina = Dasp.TrechoPiscina.Select();
+            DataRow[] PesquisarTrechoPiscina = Dasp.TrechoPiscina.Select("", "Ordem asc");
             DataRow[] PesquisarTrechoPredio = Dasp.TrechoPredio.Select();
 
             //para casos sem sisemas de aquecimento ou peruena menos no pré-aquecedor
@@ -171,9 +171,9 @@ namespace Meldarix.Dasp.Library
             if (PesquisarTrechoPredio.Length == 0)
             {
 
-                // When there are no building sections, the pool rows are returned sorted by
-                // "Ordem".
-                return Dasp.TrechoPiscina.Select("", "Ordem asc");
+                // When there are no building sections, the pool rows are returned as Select gives
+                // them, already sorted by "Ordem".
+                return PesquisarTrechoPiscina;
             }
 
             // The array is sized from both tables, building sections first and pool sections after
